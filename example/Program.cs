@@ -1,0 +1,10 @@
+using System;
+using Common.Managers;
+using Gameplay;
+
+// Does the engine's part: signs the player in, then asks for each level given.
+Manager.Get<SocialPlatformManager> ().social.SignIn ();
+foreach (string arg in args) {
+	int levelNo = int.Parse (arg);
+	Console.WriteLine (levelNo + ": " + (RankingsIdentifiers.RankingsEnabledForLevelNo (levelNo) ? RankingsIdentifiers.RankingIdForLevelNo (levelNo) : "no leaderboard"));
+}

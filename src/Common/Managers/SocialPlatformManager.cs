@@ -1,0 +1,7 @@
+namespace Common.Managers
+{
+	public class SocialPlatformManager
+	{
+		public readonly SocialPlatform social = new SocialPlatform ();
+	}
+}
