@@ -6,5 +6,6 @@ using Gameplay;
 Manager.Get<SocialPlatformManager> ().social.SignIn ();
 foreach (string arg in args) {
 	int levelNo = int.Parse (arg);
-	Console.WriteLine (levelNo + ": " + (RankingsIdentifiers.RankingsEnabledForLevelNo (levelNo) ? RankingsIdentifiers.RankingIdForLevelNo (levelNo) : "no leaderboard"));
+	string id = RankingsIdentifiers.RankingsEnabledForLevelNo (levelNo) ? RankingsIdentifiers.RankingIdForLevelNo (levelNo) : null;
+	Console.WriteLine (levelNo + ": " + (id ?? "no leaderboard"));
 }

@@ -15,10 +15,10 @@ public class RankingsTests
 	}
 
 	[Fact]
-	public void ListedLevelsGetTheirOwnRankingAndOthersLevel5s ()
+	public void ListedLevelsGetTheirOwnRankingAndOthersNone ()
 	{
 		Assert.Equal ("LEADERBOARD_ID_LEVEL_25", RankingsIdentifiers.RankingIdForLevelNo (25));
-		Assert.Equal ("LEADERBOARD_ID_LEVEL_5", RankingsIdentifiers.RankingIdForLevelNo (45));
+		Assert.Null (RankingsIdentifiers.RankingIdForLevelNo (45));
 	}
 
 	[Fact]

@@ -30,9 +30,9 @@ namespace Gameplay
 				return "LEADERBOARD_ID_LEVEL_35";
 			case 40:
 				return "LEADERBOARD_ID_LEVEL_40";
-			// Any unlisted level, such as 45 or 0, gets the level 5 leaderboard.
+			// Any unlisted level, such as 45 or 0, has no leaderboard.
 			default:
-				return "LEADERBOARD_ID_LEVEL_5";
+				return null;
 			}
 		}
 	}
